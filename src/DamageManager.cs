@@ -39,7 +39,7 @@ public class DamageManager : MonoBehaviour {
 
 			// Image clamps fillAmount to 0..1, so once the bar is empty, every further hit sends
 			// the fail message again.
-			if (healthbar.GetComponent<Image>().fillAmount == 0) // If character health reaches 0
+			if (healthbar.GetComponent<Image>().fillAmount < 0.001f) // If character health reaches 0 (within rounding)
 				gameplayscript.SendMessage ("level_fail_dailoug");
 
 
